@@ -41,6 +41,356 @@ namespace HpSvcWDotNet.HpSvcW
         public THpSvcWTableauNotes() {
         }
     }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesAppariteurs", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesAppariteurs : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesAppariteurs() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesCours", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesCours : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesCours() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesCoursAnnules", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesCoursAnnules : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesCoursAnnules() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesCursus", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesCursus : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesCursus() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesDevoirs", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesDevoirs : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesDevoirs() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesEnseignants", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesEnseignants : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesEnseignants() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesEntreprises", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesEntreprises : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesEntreprises() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesEtudiants", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesEtudiants : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesEtudiants() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesMaitresStage", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesMaitresStage : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesMaitresStage() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesMatieres", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesMatieres : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesMatieres() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesModules", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesModules : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesModules() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesModulesNotation", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesModulesNotation : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesModulesNotation() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesParents", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesParents : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesParents() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesPartitions", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesPartitions : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesPartitions() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesPonderations", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesPonderations : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesPonderations() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesPromotions", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesPromotions : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesPromotions() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesRegroupements", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesRegroupements : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesRegroupements() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesSalles", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesSalles : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesSalles() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesServicesNotation", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesServicesNotation : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesServicesNotation() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesStages", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesStages : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesStages() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauClesTDOptions", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauClesTDOptions : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauClesTDOptions() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauEntiersNS", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedInt")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauEntiersNS : System.Collections.Generic.List<uint> {
+        
+        public THpSvcWTableauEntiersNS() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauBooleens", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="boolean")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauBooleens : System.Collections.Generic.List<bool> {
+        
+        public THpSvcWTableauBooleens() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauChaines", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="string")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauChaines : System.Collections.Generic.List<string> {
+        
+        public THpSvcWTableauChaines() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauDates", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="string")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauDates : System.Collections.Generic.List<string> {
+        
+        public THpSvcWTableauDates() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauTypesIntervalles", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="string")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauTypesIntervalles : System.Collections.Generic.List<string> {
+        
+        public THpSvcWTableauTypesIntervalles() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauTypesSeances", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="string")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauTypesSeances : System.Collections.Generic.List<string> {
+        
+        public THpSvcWTableauTypesSeances() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauDatesHeures", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="dateTime")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauDatesHeures : System.Collections.Generic.List<System.DateTime> {
+        
+        public THpSvcWTableauDatesHeures() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauCoefficients", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="double")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauCoefficients : System.Collections.Generic.List<double> {
+        
+        public THpSvcWTableauCoefficients() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauDecimaux", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="double")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauDecimaux : System.Collections.Generic.List<double> {
+        
+        public THpSvcWTableauDecimaux() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauDurees", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="double")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauDurees : System.Collections.Generic.List<double> {
+        
+        public THpSvcWTableauDurees() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauCouleurs", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="int")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauCouleurs : System.Collections.Generic.List<int> {
+        
+        public THpSvcWTableauCouleurs() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauSemaines", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="unsignedShort")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauSemaines : System.Collections.Generic.List<ushort> {
+        
+        public THpSvcWTableauSemaines() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauDevises", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="THpSvcWDevise")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauDevises : System.Collections.Generic.List<THpSvcWDevise> {
+        
+        public THpSvcWTableauDevises() {
+        }
+    }
+    
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="THpSvcWTableauPlacementsSeances", Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ItemName="THpSvcWPlacementSeances")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    public class THpSvcWTableauPlacementsSeances : System.Collections.Generic.List<THpSvcWPlacementSeances> {
+        
+        public THpSvcWTableauPlacementsSeances() {
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThrough()]
