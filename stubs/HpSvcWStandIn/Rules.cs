@@ -129,17 +129,11 @@ namespace HpSvcWStandIn {
             if (type.IsEnum)
                 return Enum.ToObject(type, value);
             if (value is IEnumerable && !(value is string)) {
-                Type item = type.IsArray ? type.GetElementType() : type.GetGenericArguments().FirstOrDefault() ?? type.BaseType.GetGenericArguments()[0];
-                var items = ((IEnumerable)value).Cast<object>().Select(v => Convert(v, item)).ToList();
-                if (type.IsArray) {
-                    Array array = Array.CreateInstance(item, items.Count);
-                    for (int i = 0; i < items.Count; i++)
-                        array.SetValue(items[i], i);
-                    return array;
-                }
+                // The THpSvcWTableau... types are each a List<item>.
                 var list = (IList)Activator.CreateInstance(type);
-                foreach (object v in items)
-                    list.Add(v);
+                Type item = type.BaseType.GetGenericArguments()[0];
+                foreach (object v in (IEnumerable)value)
+                    list.Add(Convert(v, item));
                 return list;
             }
             return System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
