@@ -7,7 +7,7 @@ namespace HpSvcWDotNet.HpSvcW {
     /// find its endpoint.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.ServiceModel.ServiceContractAttribute(Namespace="http://www.planning-vendor.example/frahtm/HpSvcW.html", ConfigurationName="HpSvcW.IHpSvcWRegroupements")]
+    [global::System.ServiceModel.ServiceContractAttribute(Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ConfigurationName="HpSvcW.IHpSvcWRegroupements")]
     public interface IHpSvcWRegroupements {
         
         /// <summary>

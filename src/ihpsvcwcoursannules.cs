@@ -1,7 +1,7 @@
 namespace HpSvcWDotNet.HpSvcW {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zentario.com/frahtm/HpSvcW.html", ConfigurationName="HpSvcW.IHpSvcWCoursAnnules")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.vendor.example/frahtm/HpSvcW.html", ConfigurationName="HpSvcW.IHpSvcWCoursAnnules")]
     public interface IHpSvcWCoursAnnules {
         
         [System.ServiceModel.OperationContractAttribute(Action="urn:HpSvcW2016_SansTypeSimple:IHpSvcWCoursAnnules#CleCoursAnnuleEstValide", ReplyAction="*")]
